@@ -2,9 +2,9 @@ using UnityEngine;
 
 public class MapRightTrigger : MonoBehaviour
 {
-    private void OnCollisionEnter2D(Collision2D other) {
+    private void OnTriggerEnter2D(Collider2D other) {
         if(other.gameObject.tag == "Player"){
-            // Uses a collision, not a trigger, so this collider must be solid.
+            // Spawns the new column of tiles, then moves this trigger set one tile right.
             transform.parent.GetComponent<map>().RMap();
             transform.parent.GetComponent<MapOffsetter>().RMap();
             Debug.Log("a");

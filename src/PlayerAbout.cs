@@ -106,7 +106,9 @@ public class PlayerAbout : MonoBehaviour
 
     private void timemanager()
     {
-        // Padding uses last step's timer values, which are only updated below.
+        // E.g. time 125 gives timer[1] = 5 and timer[0] about 2.08, shown as 02:05.
+        timer[1] = time % resettime;
+        timer[0] = time / resettime;
         if(timer[0] < 10){
             time0[0] = "0";
         }else{
@@ -117,9 +119,6 @@ public class PlayerAbout : MonoBehaviour
         }else{
             time0[1] = null;
         }
-        // E.g. time 125 gives timer[1] = 5 and timer[0] about 2.08, shown as 02:05.
-        timer[1] = time % resettime;
-        timer[0] = time / resettime;
 
         timetext.text = time0[0]+ Mathf.FloorToInt(timer[0]) + ":" + time0[1] + Mathf.FloorToInt(timer[1]);
     }

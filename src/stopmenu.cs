@@ -5,7 +5,7 @@ public class stopmenu : MonoBehaviour
     private bool playing = true;
     public GameObject openmenu;
     public Animator stopbuttonani;
-    void start()
+    void Start()
     {
         openmenu.SetActive(false);
     }
