@@ -23,6 +23,24 @@ static class Play
         Wait(1);
     }
 
+    /// <summary>The play field with no waves and, unless asked for, no attacks.</summary>
+    public static void Calm(bool attacks = false)
+    {
+        Field();
+        Named("EnemySpawn").GetComponent<EnemySpawn>().EneSpawn = false;
+        Tagged<AttackManager>("AttackManager").enabled = attacks;
+    }
+
+    /// <summary>A copy of the scene's enemy prefab (0 EnemyA, 1 EnemyCactus) at x, y with that speed.</summary>
+    public static Enemys Enemy(int index, float x, float y, float speed = 0)
+    {
+        var prefab = Field<GameObject[]>(Named("EnemySpawn").GetComponent<EnemySpawn>(), "enemys")[index];
+        var enemy = Object.Instantiate(prefab, Named("EnemyManager").transform);
+        enemy.transform.position = new Vector3(x, y, 0);
+        enemy.GetComponent<Enemys>().speed = speed;
+        return enemy.GetComponent<Enemys>();
+    }
+
     public static void Wait(int frames, string keys = "")
     {
         Host.Run("wait " + frames + " " + keys);
