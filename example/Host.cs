@@ -31,9 +31,9 @@ public static class Host
             return;
         switch (words[0])
         {
-            case "wait" when words.Length > 1:
+            case "wait" when words.Length > 1 && int.TryParse(words[1], out int frames):
                 Input.held.UnionWith(words.Skip(2));
-                for (int i = 0; i < int.Parse(words[1]) && !Application.hasQuit; i++)
+                for (int i = 0; i < frames && !Application.hasQuit; i++)
                     Engine.Frame();
                 Input.held.Clear();
                 break;
@@ -41,8 +41,8 @@ public static class Host
                 Input.pressed.Add(words[1]);
                 Engine.Frame();
                 break;
-            case "mouse" when words.Length > 2:
-                Input.mousePosition = new Vector3(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture), 0);
+            case "mouse" when words.Length > 2 && float.TryParse(words[1], CultureInfo.InvariantCulture, out float x) && float.TryParse(words[2], CultureInfo.InvariantCulture, out float y):
+                Input.mousePosition = new Vector3(x, y, 0);
                 break;
             case "click" when words.Length > 1:
                 var button = Object.FindObjectsOfType<Button>().FirstOrDefault(b => b.gameObject.name == words[1]);
@@ -62,7 +62,7 @@ public static class Host
     }
 
     /// <summary>The scene's name, each active text and image, then each sprite and number in the world.</summary>
-    public static string Look()
+    static string Look()
     {
         var screen = new StringBuilder("scene " + SceneManager.GetActiveScene().name + "\n");
         foreach (var ui in Object.FindObjectsOfType<Behaviour>())

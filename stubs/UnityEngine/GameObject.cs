@@ -12,10 +12,6 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         public Transform transform { get; }
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         /// <summary>A new object stands at the root of the current scene.</summary>
         public GameObject(string name) : this(name, true)
         {
@@ -28,8 +24,6 @@ namespace UnityEngine
             if (inScene)
                 Engine.roots.Add(this);
         }
-
-        public GameObject gameObject => this;
 
         public bool activeInHierarchy => activeSelf && (transform.parent is null || transform.parent.gameObject.activeInHierarchy);
 

@@ -96,7 +96,7 @@ namespace UnityEngine
         public static int Range(int min, int max) => random.Next(min, max);
 
         /// <summary>From min to max, both included.</summary>
-        public static float Range(float min, float max) => min + (float)random.NextDouble() * (max - min);
+        internal static float Range(float min, float max) => min + (float)random.NextDouble() * (max - min);
 
         public static Vector3 insideUnitSphere
         {
