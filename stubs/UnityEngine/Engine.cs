@@ -12,7 +12,7 @@ namespace UnityEngine
     public static class Engine
     {
         internal static readonly List<GameObject> roots = new List<GameObject>();
-        internal static readonly List<Object> destroying = new List<Object>();
+        internal static readonly List<GameObject> destroying = new List<GameObject>();
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
 
@@ -53,8 +53,8 @@ namespace UnityEngine
                 else if (co.Due && !(bool)Run(() => co.Step()))
                     coroutines.Remove(co);
             }
-            foreach (var o in destroying.ToList())
-                Kill(o is Component c ? c.gameObject : (GameObject)o);
+            foreach (var go in destroying.ToList())
+                Kill(go);
             destroying.Clear();
             Input.pressed.Clear();
             SceneManager.LoadPending();

@@ -95,7 +95,7 @@ namespace UnityEngine
             return Engine.Active().SelectMany(go => go.components.OfType<T>()).ToArray();
         }
 
-        public static void Destroy(Object obj)
+        public static void Destroy(GameObject obj)
         {
             Engine.destroying.Add(obj);
         }
