@@ -61,10 +61,12 @@ public static class Host
         }
     }
 
-    /// <summary>The scene's name, each active text and image, then each sprite and number in the world.</summary>
+    /// <summary>The scene's name, where the main camera stands, each active text and image, then each sprite and number in the world.</summary>
     static string Look()
     {
         var screen = new StringBuilder("scene " + SceneManager.GetActiveScene().name + "\n");
+        if (Camera.main != null)
+            screen.Append("  camera at " + (Vector2)Camera.main.transform.position + "\n");
         foreach (var ui in Object.FindObjectsOfType<Behaviour>())
         {
             if (ui is TextMeshProUGUI text)
