@@ -13,7 +13,7 @@ public static class Scenes
         Input.AddAxis("Horizontal", "a", "d");
         Input.AddAxis("Vertical", "s", "w");
         Input.AddAxis("k;", "k", ";");
-        Input.AddAxis("ol", "o", "l");
+        Input.AddAxis("ol", "l", "o");
         SceneManager.AddScene("menu", Menu);
         SceneManager.AddScene("new-menu", Play);
     }
@@ -62,8 +62,6 @@ public static class Scenes
         attacks.player = player;
         attacks.front = front;
         attacks.Attack = new GameObject[4];
-        for (int i = 0; i < 4; i++)
-            attacks.AttacksCdTime[i] = new CdTime(float.MaxValue, 0);
         attacks.AllAttack = new[] {
             Skill<NormalAttack>("NormalAttack", 2, 0.3f, 1, 1.5f, 2, 2, "揮出一擊"),
             Skill<FireAttack>("FireAttack", 1, 0.5f, 1, 1, 3, 3, "向前方噴出火焰"),

@@ -16,7 +16,7 @@ public class AttackManager : MonoBehaviour
 {
     /// <summary>
     /// Slot i here times the prefab in Attack[i]; both arrays are indexed together, so Attack needs
-    /// at least as many entries.
+    /// at least as many entries. A slot with no prefab in Attack is skipped.
     /// </summary>
     public CdTime[] AttacksCdTime = new CdTime[4];
     public GameObject player;
@@ -43,7 +43,7 @@ public class AttackManager : MonoBehaviour
         int i = 0;
         foreach(var a in AttacksCdTime)
         {
-            if(time >= a.OnTime)
+            if(Attack[i] != null && time >= a.OnTime)
             {
                 attack(Attack[i]);
                 // A slot fires at most once per frame; if a frame runs past several Delays, the

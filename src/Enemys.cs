@@ -45,7 +45,9 @@ public abstract class Enemys : MonoBehaviour
         damageObj.transform.SetParent(GameObject.FindGameObjectWithTag("AttackManager").transform);
         damageObj.transform.position = transform.position;
         HP -= damage;
-        if(HP <= 0)
+        // Only the hit that ends the enemy drops XP; Destroy takes effect at the end of the frame,
+        // so later hits in the same frame still arrive here.
+        if(HP <= 0 && HP + damage > 0)
         {
             // The XP drop is reparented the same way, under the XpManager object.
             Instantiate(XP,transform).transform.SetParent(GameObject.FindGameObjectWithTag("XpManager").transform);

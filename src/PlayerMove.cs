@@ -47,9 +47,9 @@ public class PlayerMove : MonoBehaviour
             case "key":
                 // With no facing key held, the previous angle stays.
                 if(facing.x != 0 || facing.y != 0){
-                // Negated here but not in the mouse branch; pointrote reads the sign of the
-                // result.
-                angle = -Mathf.Atan2(facing.y,facing.x) * Mathf.Rad2Deg;
+                // Counterclockwise from the right, as in the mouse branch; pointrote reads the sign
+                // of the result.
+                angle = Mathf.Atan2(facing.y,facing.x) * Mathf.Rad2Deg;
             }
                 break;
             default:

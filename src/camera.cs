@@ -7,6 +7,9 @@ public class camera : MonoBehaviour{
     private Vector3 Velocity = Vector2.zero;     // 摄像机当前速度
 
     void FixedUpdate(){
+        // The last step's shake is taken back before following.
+        transform.position -= shakeOffset;
+        shakeOffset = Vector3.zero;
         Vector2 cameraPos = transform.position;
         Vector2 playerPos = player.transform.position;
 
@@ -22,12 +25,15 @@ public class camera : MonoBehaviour{
             transform.position -= direction * (distance - far) * Time.fixedDeltaTime * speed;
         }
         if (shakeTimer > 0){
-            // Each physics step adds a random offset of up to 0.1 units until shakeTimer runs out.
-            transform.position += Random.insideUnitSphere * 0.1f;
+            // Each physics step shakes by up to 0.1 units around where the camera follows to, until
+            // shakeTimer runs out.
+            shakeOffset = Random.insideUnitSphere * 0.1f;
+            transform.position += shakeOffset;
             shakeTimer -= Time.deltaTime;
         }
     }
     private Vector3 originalPosition;
+    private Vector3 shakeOffset;
     private float shakeTimer;
     /// <summary>
     /// A shake during a shake resets the timer to 0.3 seconds rather than adding to it.

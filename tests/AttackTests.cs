@@ -13,10 +13,16 @@ public class AttackTests
     [Fact]
     public void TheFirstSkillFiresInFrontOfThePointerOnItsCooldownAndVanishesAfterItsDelay()
     {
+        // The engine stand-in prints an exception thrown in a frame and goes on, as Unity's console does.
+        var console = System.Console.Out;
+        var printed = new System.IO.StringWriter();
+        System.Console.SetOut(printed);
         Play.Calm(attacks: true);
         var manager = GameObject.FindWithTag("AttackManager");
         var fire = manager.GetComponent<AttackManager>().AllAttack[1].GetComponent<Attacks>();
         Play.Wait(3);
+        System.Console.SetOut(console);
+        Assert.DoesNotContain("Exception", printed.ToString());
         var shot = Assert.Single(Spawned("FireAttack", manager));
         Assert.Equal(new Vector2(1, 0), (Vector2)shot.transform.position);
         Play.Wait((int)(fire.delaytime / 0.02f) + 2);

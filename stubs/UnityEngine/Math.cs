@@ -58,8 +58,9 @@ namespace UnityEngine
             this.z = z;
         }
 
+        public static Vector3 zero => new Vector3(0, 0, 0);
         public float magnitude => MathF.Sqrt(x * x + y * y + z * z);
-        public Vector3 normalized => magnitude > 0 ? this * (1 / magnitude) : new Vector3();
+        public Vector3 normalized => magnitude > 0 ? this * (1 / magnitude) : zero;
 
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
