@@ -13,7 +13,8 @@ public class AttackTests
     [Fact]
     public void TheFirstSkillFiresInFrontOfThePointerOnItsCooldownAndVanishesAfterItsDelay()
     {
-        // The engine stand-in prints an exception thrown in a frame and goes on, as Unity's console does.
+        // The engine stand-in prints an exception thrown in a frame and goes on, as Unity's console
+        // does.
         var console = System.Console.Out;
         var printed = new System.IO.StringWriter();
         System.Console.SetOut(printed);

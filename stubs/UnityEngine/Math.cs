@@ -60,7 +60,7 @@ namespace UnityEngine
 
         public static Vector3 zero => new Vector3(0, 0, 0);
         public float magnitude => MathF.Sqrt(x * x + y * y + z * z);
-        public Vector3 normalized => magnitude > 0 ? this * (1 / magnitude) : zero;
+        public Vector3 normalized => magnitude > 0 ? this * (1 / magnitude) : new Vector3();
 
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
