@@ -18,11 +18,11 @@ public abstract class Attacks : MonoBehaviour
         // never destroyed here.
         if(!continued)
         {
-            StartCoroutine(WaitOneSecond());
+            StartCoroutine(DestroyAfterDelay());
         }
         
     }
-    IEnumerator WaitOneSecond(){
+    IEnumerator DestroyAfterDelay(){
         yield return new WaitForSeconds(delaytime);
         Destroy(this.gameObject);
     }

@@ -32,12 +32,12 @@ public class ChooeseButton : MonoBehaviour
         type = a;
         switch(type){
             case 1:
-                bool z = false; // 是否滿技能
+                bool hasSpace = false; // 是否滿技能
                 // One empty slot is enough to offer a skill; the loop stops at the first one
                 // found.
                 foreach(var x in UsingAttack){
                     if(x == null){//沒有技能
-                        z = true;
+                        hasSpace = true;
                         RandomGameObj = RandomSkill();
                         ImageChange(RandomGameObj);
                         TitleChange(RandomGameObj);
@@ -45,7 +45,7 @@ public class ChooeseButton : MonoBehaviour
                         break;
                     }
                 }
-                if(!z){//滿技能
+                if(!hasSpace){//滿技能
                     // With every slot full, type becomes 3, which only logs: the card keeps its
                     // old content and click() adds nothing.
                     spawn(3);

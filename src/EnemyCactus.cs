@@ -22,13 +22,13 @@ public class EnemyCactus : Enemys
             Debug.Log("be hit");
             // The collider stays off for AtttackCd seconds, so the player takes at most one hit
             // per cooldown.
-            StartCoroutine(WaitOneSecond());
+            StartCoroutine(AttackCooldown());
             // The damage field is negated to subtract HP; the hit collider's parent must have
             // PlayerAbout.
             other.transform.parent.GetComponent<PlayerAbout>().hpdata(-Attacks);
         }
     }
-    IEnumerator WaitOneSecond(){
+    IEnumerator AttackCooldown(){
         GetComponent<Collider2D>().enabled = false;
         yield return new WaitForSeconds(AtttackCd);
         GetComponent<Collider2D>().enabled = true;

@@ -83,9 +83,9 @@ public class PlayerAbout : MonoBehaviour
     }
     public void AtttackAni(){
         ani.SetBool("attack", true);
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(EndAttackAni());
     }
-    IEnumerator WaitOneSecond(){
+    IEnumerator EndAttackAni(){
         // Each call starts its own coroutine, so an earlier call can clear the pose before a later
         // one's 2 seconds are up.
         yield return new WaitForSeconds(2);

@@ -9,16 +9,16 @@ public class Radiation : Attacks
         // Set before base.Start so the base never schedules self-destruction.
         continued = true;
         base.Start();
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(Pulse());
     }
     /// <summary>
     /// Collider off, then on, each phase CdTime seconds, repeating forever.
     /// </summary>
-    IEnumerator WaitOneSecond(){
+    IEnumerator Pulse(){
         GetComponent<Collider2D>().enabled = false;
         yield return new WaitForSeconds(CdTime);
         GetComponent<Collider2D>().enabled = true;
         yield return new WaitForSeconds(CdTime);
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(Pulse());
     }
 }
