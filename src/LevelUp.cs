@@ -6,7 +6,7 @@ public class LevelUp : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        for(int i=0;i<3;i++)
+        for(int i=0;i<child.Length;i++)
         {
             // Cached before hiding; the first three children must have ChooeseButton.
             child[i]= transform.GetChild(i).gameObject;

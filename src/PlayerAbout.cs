@@ -94,8 +94,8 @@ public class PlayerAbout : MonoBehaviour
     void Update()
     {
         // maxHP and maxXP must be above 0 for these ratios.
-        hpbar.fillAmount = (float)HP/(float)maxHP;
-        xpbar.fillAmount = (float)XP/(float)maxXP;
+        hpbar.fillAmount = (float)HP/maxHP;
+        xpbar.fillAmount = (float)XP/maxXP;
         hptext.text = HP + "/" + maxHP;
         xptext.text = XP + "/" + maxXP;
         lvtext.text = LV + "";

@@ -19,5 +19,4 @@ public class Satellite : Attacks
         // in radians.
         transform.position = new Vector3(player.x + x, player.y + y,0);
     }
-	public Satellite(){}
 }
